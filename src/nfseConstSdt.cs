@@ -385,6 +385,29 @@ namespace nfse_mitevex_dt
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
+    public partial class tcCpfCnpj {
+        
+        /// <summary>
+        /// Cpf and Cnpj are both strings, so ItemElementName says which element Item is written as.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("Cnpj", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("Cpf", typeof(string))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public string Item;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType ItemElementName;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd", IncludeInSchema=false)]
+    public enum ItemChoiceType {
+        
+        Cnpj,
+        
+        Cpf,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
     public partial class tcIdentificacaoPrestador {
         
         public tcCpfCnpj CpfCnpj;
@@ -443,6 +466,62 @@ namespace nfse_mitevex_dt
         public string CodigoObra;
         
         public string Art;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
+    public partial class tcCancelamentoNfse {
+        
+        public tcConfirmacaoCancelamento Confirmacao;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+        public SignatureType Signature;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string versao;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
+    public partial class tcConfirmacaoCancelamento {
+        
+        public tcPedidoCancelamento Pedido;
+        
+        public System.DateTime DataHora;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Id;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
+    public partial class tcPedidoCancelamento {
+        
+        public tcInfPedidoCancelamento InfPedidoCancelamento;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+        public SignatureType Signature;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
+    public partial class tcInfPedidoCancelamento {
+        
+        public tcIdentificacaoNfse IdentificacaoNfse;
+        
+        public string CodigoCancelamento;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Id;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
+    public partial class tcIdentificacaoNfse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
+        public string Numero;
+        
+        public tcCpfCnpj CpfCnpj;
+        
+        public string InscricaoMunicipal;
+        
+        public int CodigoMunicipio;
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
@@ -526,7 +605,7 @@ namespace nfse_mitevex_dt
         [System.Xml.Serialization.XmlElementAttribute("DataRecebimento", typeof(System.DateTime), DataType="date")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         [System.Xml.Serialization.XmlElementAttribute("Protocolo", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlElementAttribute("NumeroLote", typeof(string), DataType="nonNegativeInteger")]
         public object Item;
         
@@ -536,6 +615,18 @@ namespace nfse_mitevex_dt
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public ItemChoiceType2 ItemElementName;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd", IncludeInSchema=false)]
+    public enum ItemChoiceType2 {
+        
+        DataRecebimento,
+        
+        Protocolo,
+        
+        ListaMensagemRetorno,
+        
+        NumeroLote,
     }
 
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd", IsNullable=false)]
@@ -573,7 +664,7 @@ namespace nfse_mitevex_dt
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(EnviarLoteRpsSincronoRespostaListaNfse))]
         [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetornoLote", typeof(tcMensagemRetornoLote[]))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         public object Item;
     }
     
@@ -605,11 +696,11 @@ namespace nfse_mitevex_dt
     public partial class GerarNfseResposta {
 
         /// <summary>
-        /// Set Item to a GerarNfseRespostaListaNfse for a success or a tcMensagemRetorno array for
+        /// Set Item to a GerarNfseRespostaListaNfse for a success or a ListaMensagemRetorno for
         /// errors; the runtime type picks the element name.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(GerarNfseRespostaListaNfse))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         public object Item;
     }
     
@@ -634,11 +725,11 @@ namespace nfse_mitevex_dt
     public partial class CancelarNfseResposta {
 
         /// <summary>
-        /// Item holds either a tcCancelamentoNfse array or a tcMensagemRetorno array. Both are
-        /// arrays, so code reading the reply must check the runtime type before casting.
+        /// Item holds either a tcCancelamentoNfse array or a ListaMensagemRetorno, so code reading
+        /// the reply must check the runtime type before casting.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("RetCancelamento", typeof(tcCancelamentoNfse[]))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         public object Item;
     }
     
@@ -676,7 +767,7 @@ namespace nfse_mitevex_dt
         /// test its runtime type after deserializing.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("RetSubstituicao", typeof(SubstituirNfseRespostaRetSubstituicao))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         public object Item;
     }
     
@@ -725,7 +816,7 @@ namespace nfse_mitevex_dt
         /// Item is separate from Situacao and holds one of the three lists, or null when the reply
         /// has none of them.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(ConsultarLoteRpsRespostaListaNfse))]
         [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetornoLote", typeof(tcMensagemRetornoLote[]))]
         public object Item;
@@ -758,11 +849,11 @@ namespace nfse_mitevex_dt
     public partial class ConsultarNfseRpsResposta {
 
         /// <summary>
-        /// Item is a single tcCompNfse on success or a message array otherwise. Both element names
+        /// Item is a single tcCompNfse on success or a message list otherwise. Both element names
         /// must stay so that each reply shape deserializes.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("CompNfse", typeof(tcCompNfse))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         public object Item;
     }
     
@@ -822,11 +913,11 @@ namespace nfse_mitevex_dt
     public partial class ConsultarNfseServicoPrestadoResposta {
 
         /// <summary>
-        /// Item holds the invoice list on success or the message array on failure; check its type
+        /// Item holds the invoice list on success or the message list on failure; check its type
         /// before casting.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(ConsultarNfseServicoPrestadoRespostaListaNfse))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         public object Item;
     }
     
@@ -904,12 +995,120 @@ namespace nfse_mitevex_dt
     public partial class ConsultarNfseServicoTomadoResposta {
 
         /// <summary>
-        /// Item holds the invoice list or the message array; the element name comes from the
+        /// Item holds the invoice list or the message list; the element name comes from the
         /// runtime type.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(ConsultarNfseServicoTomadoRespostaListaNfse))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         public object Item;
     }
     
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
+    public partial class ConsultarNfseServicoTomadoRespostaListaNfse {
+        
+        [System.Xml.Serialization.XmlElementAttribute("CompNfse")]
+        public tcCompNfse[] CompNfse;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
+        public string ProximaPagina;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class SignatureType {
+        
+        public SignedInfoType SignedInfo;
+        
+        public SignatureValueType SignatureValue;
+        
+        public KeyInfoType KeyInfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Id;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class SignedInfoType {
+        
+        public CanonicalizationMethodType CanonicalizationMethod;
+        
+        public SignatureMethodType SignatureMethod;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Reference")]
+        public ReferenceType[] Reference;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Id;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class CanonicalizationMethodType {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+        public string Algorithm;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class SignatureMethodType {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+        public string Algorithm;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class ReferenceType {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Transform", IsNullable=false)]
+        public TransformType[] Transforms;
+        
+        public DigestMethodType DigestMethod;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] DigestValue;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+        public string URI;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class TransformType {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+        public string Algorithm;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class DigestMethodType {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+        public string Algorithm;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class SignatureValueType {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Id;
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="base64Binary")]
+        public byte[] Value;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class KeyInfoType {
+        
+        public X509DataType X509Data;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Id;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public partial class X509DataType {
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] X509Certificate;
+    }
 }
