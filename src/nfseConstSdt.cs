@@ -1,5 +1,5 @@
 namespace nfse_mitevex_dt
-{    
+{
  
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
     public partial class tcMensagemRetornoLote {
@@ -10,8 +10,9 @@ namespace nfse_mitevex_dt
         
         public string Mensagem;
     }
+    
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
-	public partial class tcIdentificacaoRps {
+    public partial class tcIdentificacaoRps {
         
         /// <summary>
         /// A nonNegativeInteger kept as a string keeps its exact digits and has no size limit. The
@@ -30,8 +31,7 @@ namespace nfse_mitevex_dt
     
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
-	public partial class ListaMensagemRetorno
-		{
+    public partial class ListaMensagemRetorno {
         
         /// <summary>
         /// Without a wrapper element each array entry is written straight as a MensagemRetorno
@@ -40,6 +40,7 @@ namespace nfse_mitevex_dt
         [System.Xml.Serialization.XmlElementAttribute("MensagemRetorno")]
         public tcMensagemRetorno[] MensagemRetorno;
     }
+    
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
     public partial class tcMensagemRetorno {
         
@@ -49,11 +50,10 @@ namespace nfse_mitevex_dt
         
         public string Correcao;
     }
-	    
+    
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
-    public partial class ListaMensagemAlertaRetorno
-	{
+    public partial class ListaMensagemAlertaRetorno {
         
         /// <summary>
         /// This uses the same MensagemRetorno element name as ListaMensagemRetorno. Only the root
@@ -209,10 +209,10 @@ namespace nfse_mitevex_dt
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
     public partial class tcIdentificacaoOrgaoGerador {
         
-            /// <summary>
-            /// This has no Specified flag, so CodigoMunicipio is always written.
-            /// </summary>
-            public int CodigoMunicipio;
+        /// <summary>
+        /// This has no Specified flag, so CodigoMunicipio is always written.
+        /// </summary>
+        public int CodigoMunicipio;
         
         public string Uf;
     }
@@ -259,7 +259,8 @@ namespace nfse_mitevex_dt
         public sbyte OptanteSimplesNacional;
         
         public sbyte IncentivoFiscal;
-    }    
+    }
+    
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.abrasf.org.br/nfse.xsd")]
     public partial class tcInfRps {
         
@@ -455,7 +456,6 @@ namespace nfse_mitevex_dt
     public partial class tcIdentificacaoIntermediario {
         
         public tcCpfCnpj CpfCnpj;
-
         
         public string InscricaoMunicipal;
     }
